@@ -1,0 +1,9 @@
+namespace AudioFileListData
+{
+	/// <summary>
+	/// An entry of an AudioFileList.
+	/// </summary>
+	public class AudioFileListItem
+	{
+	}
+}
